@@ -85,7 +85,7 @@ namespace gmemo
             h2 = strkensakutxt.Replace(";", henkou);
             h2 = h2.Replace("]", henkou2);
             strkensakutxt = h + " " + h2;
-            s = Convert.ToString(intidno) + ";" + strmidasi + ";" + strkensakutxt + ";" + strrtbdat + ";" + Convert.ToString(intnameint) + ";" + 
+            s = Convert.ToString(intidno) + ";" + h + ";" + strkensakutxt + ";" + strrtbdat + ";" + Convert.ToString(intnameint) + ";" + 
                     gw + ";" + gh + ";" + Convert.ToString(dtsakusei) + ";" + Convert.ToString(dtkousin);
             return s;
         }
