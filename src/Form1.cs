@@ -246,10 +246,10 @@ namespace gmemo
                 RichTextBox rtb = rtblist[i];
                 if (rtb.Name == "")
                 {
-                    rtb.Name = Convert.ToString(md.idno) + "_" + Convert.ToString(md.nameint) + ".rtf";
+                    rtb.Name = Convert.ToString(md.idno) + "_" + Convert.ToString(md.nameint) + ".txt";
                     md.nameint++;
                 }
-                rtb.SaveFile(cdrtb + rtb.Name);
+                File.WriteAllText(cdrtb + rtb.Name, rtb.Text);
                 Rectangle r = (Rectangle)rtb.Tag;
                 tb.Add(rtb.Name + "&" + r.X + "&" + r.Y + "&" + r.Width + "&" + r.Height);
             }
@@ -309,7 +309,7 @@ namespace gmemo
                 rtb.Name = gaz[0];
                 try
                 {
-                    rtb.LoadFile(cdrtb + gaz[0]);
+                    rtb.Text = File.ReadAllText(cdrtb + gaz[0]);
                 }
                 catch
                 {
