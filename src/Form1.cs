@@ -9,7 +9,7 @@ namespace gmemo
 {
     public partial class Form1 : Form
     {
-        public string cd = Application.StartupPath + "\\data";
+        public string cd = Path.Combine(Application.StartupPath, "data");
         public string cdimg = "";
         public string cdrtb = "";
         public List<string> alldat = new List<string>();
