@@ -532,6 +532,7 @@ namespace gmemo
         {
             Rectangle r = (Rectangle)rtb.Tag;
             rtb.Bounds = new Rectangle((int)(r.X * bairitu), (int)(r.Y * bairitu), (int)(r.Width * bairitu), (int)(r.Height * bairitu));
+            rtb.ZoomFactor = bairitu;
         }
 
         private void rtbclear()
