@@ -491,6 +491,14 @@ namespace gmemo
             {
                 rtb.ReadOnly = !kousinsw;
             }
+            if (cmkesusw == true)
+            {
+                foreach (Form cf in cliplist.ToArray())
+                {
+                    cf.Close();
+                }
+                cmosw = false;
+            }
         }
 
         private void Form1_KeyDown(object sender, KeyEventArgs e)
@@ -773,22 +781,74 @@ namespace gmemo
         //----↓キャプチャー・クリップメモ
         public void gazouopen(Bitmap bf, int w, int h, bool b)
         {
-            // Screen capture and clip memos
+            gazouset(new Bitmap(bf, w, h));
+            kousinsw = true;
+            modswall = true;
+            kakudai();
         }
+
+        List<Form> cliplist = new List<Form>();
 
         public void cliptuika()
         {
-            // Screen capture and clip memos
+            Form cf = new Form();
+            cf.Text = "クリップメモ";
+            cf.FormBorderStyle = FormBorderStyle.SizableToolWindow;
+            cf.TopMost = true;
+            cf.ShowInTaskbar = false;
+            cf.StartPosition = FormStartPosition.Manual;
+            cf.Bounds = new Rectangle(Right, Top + 30 * cliplist.Count, 200, 150);
+            cf.FormClosed += new FormClosedEventHandler(clip_FormClosed);
+            cliplist.Add(cf);
+            cf.Show();
+            cmmaisuu = cliplist.Count;
+        }
+
+        private void clip_FormClosed(object sender, FormClosedEventArgs e)
+        {
+            cliplist.Remove((Form)sender);
+            cmmaisuu = cliplist.Count;
         }
 
         public void clipatumeru()
         {
-            // Screen capture and clip memos
+            int y = Top;
+            foreach (Form cf in cliplist)
+            {
+                cf.Location = new Point(Right, y);
+                y += cf.Height;
+            }
         }
 
         public void clipyomitori()
         {
-            // Screen capture and clip memos
+            if (cliplist.Count == 0)
+            {
+                return;
+            }
+            Rectangle all = cliplist[0].Bounds;
+            foreach (Form cf in cliplist)
+            {
+                all = Rectangle.Union(all, cf.Bounds);
+                cf.Hide();
+            }
+            cbcsw = true;
+            Application.DoEvents();
+            System.Threading.Thread.Sleep(100);
+            Application.DoEvents();
+            Bitmap b = new Bitmap(all.Width, all.Height);
+            Graphics g = Graphics.FromImage(b);
+            g.Clear(Color.White);
+            foreach (Form cf in cliplist)
+            {
+                g.CopyFromScreen(cf.Location, new Point(cf.Left - all.Left, cf.Top - all.Top), cf.Size);
+                cf.Show();
+            }
+            g.Dispose();
+            gazouopen(b, b.Width, b.Height, false);
+            b.Dispose();
+            undoadd();
+            cmosw = false;
         }
 
         //----↓カメラ

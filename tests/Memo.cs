@@ -111,16 +111,22 @@ namespace gmemo.Tests
         // answers the next message box of the panel with r while a runs
         public void Answer(DialogResult r, Action a)
         {
+            Dialog(f => f.DialogResult = r, a);
+        }
+
+        // acts on the next window that opens over the two while a runs
+        public void Dialog(Action<Form> act, Action a)
+        {
             Timer t = new Timer();
             t.Interval = 100;
             t.Tick += delegate
             {
                 foreach (Form f in Application.OpenForms.Cast<Form>().ToArray())
                 {
-                    if (f != f1 && f != f2)
+                    if (f != f1 && f != f2 && f.Visible)
                     {
-                        f.DialogResult = r;
                         t.Stop();
+                        act(f);
                     }
                 }
             };
