@@ -854,7 +854,20 @@ namespace gmemo
         //----↓カメラ
         public void cameraset()
         {
-            // Camera: カメラ起動 F8, カメラ設定, the camera picture list
+            OpenFileDialog od = new OpenFileDialog();
+            od.Title = "カメラのプログラムを選んでください";
+            if (od.ShowDialog() == DialogResult.OK)
+            {
+                camerafname = od.FileName;
+            }
+            FolderBrowserDialog fd = new FolderBrowserDialog();
+            fd.Description = "カメラの画像を保存するフォルダーを選んでください";
+            fd.SelectedPath = cdcamera;
+            if (fd.ShowDialog() == DialogResult.OK)
+            {
+                cdcamera = fd.SelectedPath;
+            }
+            sethozon();
         }
 
         //----↓印刷
