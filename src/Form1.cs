@@ -873,17 +873,54 @@ namespace gmemo
         //----↓印刷
         public void printset()
         {
-            // Printing: 印刷準備 F10 with its preview, 印刷, プリンタ設定
+            printimg = new Bitmap(gazou);
+            txtimgsw = rtblist.Count > 0;
+            txtimg = new Bitmap(gazou.Width, gazou.Height);
+            Graphics g = Graphics.FromImage(txtimg);
+            foreach (RichTextBox rtb in rtblist)
+            {
+                g.DrawString(rtb.Text, rtb.Font, new SolidBrush(rtb.ForeColor), (Rectangle)rtb.Tag);
+            }
+            g.Dispose();
+            txtrtsw = printimg.Width > printimg.Height;
+            if (txtrtsw == true)
+            {
+                printimg.RotateFlip(RotateFlipType.Rotate90FlipNone);
+                txtimg.RotateFlip(RotateFlipType.Rotate90FlipNone);
+            }
+            float r = Math.Min(794f / printimg.Width, 1123f / printimg.Height);
+            printw = (int)(printimg.Width * r);
+            printh = (int)(printimg.Height * r);
+            printx = (794 - printw) / 2;
+            printy = (1123 - printh) / 2;
+            txtimgx = txtrtsw ? printx + printw : printx;
+            txtimgy = printy;
+            txtimgw = printw;
+            txtimgh = printh;
         }
 
         public void printkaisi()
         {
-            // Printing: 印刷準備 F10 with its preview, 印刷, プリンタ設定
+            printDocument1.DefaultPageSettings.Landscape = false;
+            printDocument1.Print();
+        }
+
+        private void printDocument1_PrintPage(object sender, System.Drawing.Printing.PrintPageEventArgs e)
+        {
+            e.Graphics.PageUnit = GraphicsUnit.Millimeter;
+            e.Graphics.DrawImage(printimg, printx / 3.78f, printy / 3.78f, printw / 3.78f, printh / 3.78f);
+            if (txtimgsw == true)
+            {
+                int x = txtrtsw ? txtimgx - txtimgw : txtimgx;
+                e.Graphics.DrawImage(txtimg, x / 3.78f, txtimgy / 3.78f, txtimgw / 3.78f, txtimgh / 3.78f);
+            }
         }
 
         public void printsettei()
         {
-            // Printing: 印刷準備 F10 with its preview, 印刷, プリンタ設定
+            PrintDialog pd = new PrintDialog();
+            pd.Document = printDocument1;
+            pd.ShowDialog();
         }
 
         //----↓常駐
