@@ -24,6 +24,19 @@ namespace gmemo
             this.pictureBox1 = new System.Windows.Forms.PictureBox();
             this.timer1 = new System.Windows.Forms.Timer(this.components);
             this.printDocument1 = new System.Drawing.Printing.PrintDocument();
+            this.notifyIcon1 = new System.Windows.Forms.NotifyIcon(this.components);
+            this.contextMenuStrip1 = new System.Windows.Forms.ContextMenuStrip(this.components);
+            this.表示ToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.キャプチャーToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.開くToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.カメラ起動ToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.クリップメモ追加ToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.クリップメモ集めるToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.クリップメモ読み取りToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.クリップメモすべて消すToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.本体を消すToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.本体を表示ToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.終了ToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.menuStrip1.SuspendLayout();
             this.panel1.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.pictureBox1)).BeginInit();
@@ -97,6 +110,94 @@ namespace gmemo
             this.printDocument1.DocumentName = "memotool 1.4";
             this.printDocument1.PrintPage += new System.Drawing.Printing.PrintPageEventHandler(this.printDocument1_PrintPage);
             // 
+            // notifyIcon1
+            // 
+            this.notifyIcon1.ContextMenuStrip = this.contextMenuStrip1;
+            this.notifyIcon1.Text = "memotool 1.4";
+            this.notifyIcon1.DoubleClick += new System.EventHandler(this.表示ToolStripMenuItem_Click);
+            // 
+            // contextMenuStrip1
+            // 
+            this.contextMenuStrip1.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
+            this.表示ToolStripMenuItem,
+            this.キャプチャーToolStripMenuItem,
+            this.開くToolStripMenuItem,
+            this.カメラ起動ToolStripMenuItem,
+            this.クリップメモ追加ToolStripMenuItem,
+            this.クリップメモ集めるToolStripMenuItem,
+            this.クリップメモ読み取りToolStripMenuItem,
+            this.クリップメモすべて消すToolStripMenuItem,
+            this.本体を消すToolStripMenuItem,
+            this.本体を表示ToolStripMenuItem,
+            this.終了ToolStripMenuItem});
+            this.contextMenuStrip1.Name = "contextMenuStrip1";
+            // 
+            // 表示ToolStripMenuItem
+            // 
+            this.表示ToolStripMenuItem.Name = "表示ToolStripMenuItem";
+            this.表示ToolStripMenuItem.Text = "表示";
+            this.表示ToolStripMenuItem.Click += new System.EventHandler(this.表示ToolStripMenuItem_Click);
+            // 
+            // キャプチャーToolStripMenuItem
+            // 
+            this.キャプチャーToolStripMenuItem.Name = "キャプチャーToolStripMenuItem";
+            this.キャプチャーToolStripMenuItem.Text = "キャプチャー";
+            this.キャプチャーToolStripMenuItem.Click += new System.EventHandler(this.キャプチャーToolStripMenuItem_Click);
+            // 
+            // 開くToolStripMenuItem
+            // 
+            this.開くToolStripMenuItem.Name = "開くToolStripMenuItem";
+            this.開くToolStripMenuItem.Text = "開く";
+            this.開くToolStripMenuItem.Click += new System.EventHandler(this.開くToolStripMenuItem_Click);
+            // 
+            // カメラ起動ToolStripMenuItem
+            // 
+            this.カメラ起動ToolStripMenuItem.Name = "カメラ起動ToolStripMenuItem";
+            this.カメラ起動ToolStripMenuItem.Text = "カメラ起動";
+            this.カメラ起動ToolStripMenuItem.Click += new System.EventHandler(this.カメラ起動ToolStripMenuItem_Click);
+            // 
+            // クリップメモ追加ToolStripMenuItem
+            // 
+            this.クリップメモ追加ToolStripMenuItem.Name = "クリップメモ追加ToolStripMenuItem";
+            this.クリップメモ追加ToolStripMenuItem.Text = "クリップメモ追加";
+            this.クリップメモ追加ToolStripMenuItem.Click += new System.EventHandler(this.クリップメモ追加ToolStripMenuItem_Click);
+            // 
+            // クリップメモ集めるToolStripMenuItem
+            // 
+            this.クリップメモ集めるToolStripMenuItem.Name = "クリップメモ集めるToolStripMenuItem";
+            this.クリップメモ集めるToolStripMenuItem.Text = "クリップメモ集める";
+            this.クリップメモ集めるToolStripMenuItem.Click += new System.EventHandler(this.クリップメモ集めるToolStripMenuItem_Click);
+            // 
+            // クリップメモ読み取りToolStripMenuItem
+            // 
+            this.クリップメモ読み取りToolStripMenuItem.Name = "クリップメモ読み取りToolStripMenuItem";
+            this.クリップメモ読み取りToolStripMenuItem.Text = "クリップメモ読み取り";
+            this.クリップメモ読み取りToolStripMenuItem.Click += new System.EventHandler(this.クリップメモ読み取りToolStripMenuItem_Click);
+            // 
+            // クリップメモすべて消すToolStripMenuItem
+            // 
+            this.クリップメモすべて消すToolStripMenuItem.Name = "クリップメモすべて消すToolStripMenuItem";
+            this.クリップメモすべて消すToolStripMenuItem.Text = "クリップメモすべて消す";
+            this.クリップメモすべて消すToolStripMenuItem.Click += new System.EventHandler(this.クリップメモすべて消すToolStripMenuItem_Click);
+            // 
+            // 本体を消すToolStripMenuItem
+            // 
+            this.本体を消すToolStripMenuItem.Name = "本体を消すToolStripMenuItem";
+            this.本体を消すToolStripMenuItem.Text = "本体を消す：オン";
+            this.本体を消すToolStripMenuItem.Click += new System.EventHandler(this.本体を消すToolStripMenuItem_Click);
+            // 
+            // 本体を表示ToolStripMenuItem
+            // 
+            this.本体を表示ToolStripMenuItem.Name = "本体を表示ToolStripMenuItem";
+            this.本体を表示ToolStripMenuItem.Text = "本体を消す：オフ";
+            this.本体を表示ToolStripMenuItem.Click += new System.EventHandler(this.本体を表示ToolStripMenuItem_Click);
+            // 
+            // 終了ToolStripMenuItem
+            // 
+            this.終了ToolStripMenuItem.Name = "終了ToolStripMenuItem";
+            this.終了ToolStripMenuItem.Text = "終了";
+            this.終了ToolStripMenuItem.Click += new System.EventHandler(this.終了ToolStripMenuItem_Click);
+            // 
             // Form1
             // 
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 12F);
@@ -128,5 +229,18 @@ namespace gmemo
         private System.Windows.Forms.PictureBox pictureBox1;
         private System.Windows.Forms.Timer timer1;
         private System.Drawing.Printing.PrintDocument printDocument1;
+        private System.Windows.Forms.NotifyIcon notifyIcon1;
+        private System.Windows.Forms.ContextMenuStrip contextMenuStrip1;
+        private System.Windows.Forms.ToolStripMenuItem 表示ToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem キャプチャーToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem 開くToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem カメラ起動ToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem クリップメモ追加ToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem クリップメモ集めるToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem クリップメモ読み取りToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem クリップメモすべて消すToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem 本体を消すToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem 本体を表示ToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem 終了ToolStripMenuItem;
     }
 }

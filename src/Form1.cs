@@ -926,7 +926,69 @@ namespace gmemo
         //----↓常駐
         public void joutyuusuru()
         {
-            // Resident mode (常駐する): close to the tray, tray menu, restore
+            kousin(midasitxt);
+            hidesw = true;
+            Hide();
+            notifyIcon1.Icon = f2.Icon;
+            notifyIcon1.Visible = true;
+        }
+
+        private void 表示ToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            hidesw = false;
+            notifyIcon1.Visible = false;
+            Show();
+        }
+
+        private void キャプチャーToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            captmn = true;
+        }
+
+        private void 開くToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            openmn = true;
+        }
+
+        private void カメラ起動ToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            cameramn = true;
+        }
+
+        private void クリップメモ追加ToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            cmint = 1;
+        }
+
+        private void クリップメモ集めるToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            cmint = 2;
+        }
+
+        private void クリップメモ読み取りToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            cmint = 3;
+        }
+
+        private void クリップメモすべて消すToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            cmint = 4;
+        }
+
+        private void 本体を消すToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            cmint = 5;
+        }
+
+        private void 本体を表示ToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            cmint = 6;
+        }
+
+        private void 終了ToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            endsw = true;
+            Application.Exit();
         }
     }
 }
