@@ -107,7 +107,6 @@ namespace gmemo
             setyomikomi();
             datyomikomi();
             kuuhaku();
-            kousinsw = true;
             f2 = new Form2(this);
             f2.FormClosed += new FormClosedEventHandler(f2_FormClosed);
             f2.Show();

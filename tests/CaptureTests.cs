@@ -25,8 +25,7 @@ namespace gmemo.Tests
         {
             using (Memo m = new Memo())
             {
-                m.Click(m.f2, "buttonsinki_Click");
-                m.Tick();
+                m.Sinki();
                 m.Dialog(f => Mouse(f, 50, 40, 10, 20), () => m.Click(m.f2, "buttoncapt_Click"));
                 Assert.Equal(new Size(40, 20), m.Picture().Size);
                 Assert.True(m.f1.kousinsw && m.f1.modswall);

@@ -53,6 +53,11 @@ namespace gmemo.Tests
             return id + ";" + midasi + ";" + midasi + " " + text + ";;0;64;48;" + Convert.ToString(sakusei) + ";" + Convert.ToString(kousin);
         }
 
+        public static DateTime Ago(int days)
+        {
+            return DateTime.Today.AddDays(-days).AddHours(12);
+        }
+
         public static readonly DateTime Never = Convert.ToDateTime("1997/10/13 11:30:00");
 
         public void Picture(int id, Color c)
@@ -83,6 +88,13 @@ namespace gmemo.Tests
         {
             Call(f2, "timer1_Tick", this, EventArgs.Empty);
             Call(f1, "timer1_Tick", this, EventArgs.Empty);
+        }
+
+        // 新規作成: a new memo, editable once the list is redone
+        public void Sinki()
+        {
+            Click(f2, "buttonsinki_Click");
+            Tick();
         }
 
         public T C<T>(string name) where T : Control

@@ -8,17 +8,10 @@ namespace gmemo.Tests
 {
     public class MemoStoreTests
     {
-        static DateTime Ago(int days)
-        {
-            return DateTime.Today.AddDays(-days).AddHours(12);
-        }
-
-        static MouseEventArgs Left = new MouseEventArgs(MouseButtons.Left, 1, 0, 0, 0);
-
         [Fact]
         public void StartShowsBothWindowsAndTodaysMemos()
         {
-            using (Memo m = new Memo(x => x.Records(new[] { Memo.Rec(1, "今日", "", DateTime.Now, Memo.Never), Memo.Rec(2, "昔", "", Ago(10), Memo.Never) })))
+            using (Memo m = new Memo(x => x.Records(new[] { Memo.Rec(1, "今日", "", DateTime.Now, Memo.Never), Memo.Rec(2, "昔", "", Memo.Ago(10), Memo.Never) })))
             {
                 Assert.True(m.f1.Visible);
                 Assert.True(m.f2.Visible);
@@ -32,8 +25,7 @@ namespace gmemo.Tests
         {
             using (Memo m = new Memo())
             {
-                m.Click(m.f2, "buttonsinki_Click");
-                m.Tick();
+                m.Sinki();
                 Assert.Single(m.List.Items);
                 Assert.True(File.Exists(m.f1.cdimg + "1.jpg"));
                 Assert.True(m.f1.kousinsw);
@@ -46,11 +38,9 @@ namespace gmemo.Tests
         {
             using (Memo m = new Memo())
             {
-                m.Click(m.f2, "buttonsinki_Click");
-                m.Tick();
+                m.Sinki();
                 m.C<TextBox>("textBox1").Text = "会議のメモ";
-                m.Click(m.f2, "buttonsinki_Click");
-                m.Tick();
+                m.Sinki();
                 m.Select(1);
                 Assert.Equal("", m.C<TextBox>("textBox1").Text);
                 m.Select(0);
@@ -63,8 +53,7 @@ namespace gmemo.Tests
         {
             using (Memo m = new Memo())
             {
-                m.Click(m.f2, "buttonsinki_Click");
-                m.Tick();
+                m.Sinki();
                 m.Click(m.f2, "buttontxt_Click");
                 m.Box(0).Text = "りんごを買う";
                 m.C<TextBox>("textBoxkensaku").Text = "りんご";
@@ -83,9 +72,7 @@ namespace gmemo.Tests
         {
             using (Memo m = new Memo(x => x.Records(new[] { Memo.Rec(1, "一", "", DateTime.Now, Memo.Never) })))
             {
-                m.Click(m.f2, "buttonsinki_Click");
-                m.Tick();
-                m.Tick();
+                m.Sinki();
                 m.C<TextBox>("textBox1").Text = "二";
                 m.Click(m.f2, "buttontxt_Click");
                 m.Box(0).Text = "本文 キーワード";
@@ -142,9 +129,7 @@ namespace gmemo.Tests
         {
             using (Memo m = new Memo())
             {
-                m.Click(m.f2, "buttonsinki_Click");
-                m.Tick();
-                m.Tick();
+                m.Sinki();
                 m.Click(m.f2, "buttontxt_Click");
                 m.Box(0).Text = "複製される文";
                 m.C<TextBox>("textBox1").Text = "原本";
@@ -221,9 +206,7 @@ namespace gmemo.Tests
         {
             using (Memo m = new Memo())
             {
-                m.Click(m.f2, "buttonsinki_Click");
-                m.Tick();
-                m.Tick();
+                m.Sinki();
                 m.C<TextBox>("textBox1").Text = "終了前";
                 m.Click(m.f2, "buttonend_Click");
                 Assert.False(m.f1.Visible);
@@ -237,9 +220,7 @@ namespace gmemo.Tests
         {
             using (Memo m = new Memo())
             {
-                m.Click(m.f2, "buttonsinki_Click");
-                m.Tick();
-                m.Tick();
+                m.Sinki();
                 m.C<TextBox>("textBox1").Text = "a;b]c";
                 m.Click(m.f2, "buttonkensaku_Click");
                 m.f1.datyomikomi();

@@ -10,9 +10,7 @@ namespace gmemo.Tests
         static Memo Editable()
         {
             Memo m = new Memo();
-            m.Click(m.f2, "buttonsinki_Click");
-            m.Tick();
-            m.Tick();
+            m.Sinki();
             return m;
         }
 

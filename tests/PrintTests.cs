@@ -11,9 +11,7 @@ namespace gmemo.Tests
         static Memo WithPicture(int w, int h)
         {
             Memo m = new Memo();
-            m.Click(m.f2, "buttonsinki_Click");
-            m.Tick();
-            m.Tick();
+            m.Sinki();
             Bitmap b = new Bitmap(w, h);
             Graphics.FromImage(b).Clear(Color.Red);
             m.f1.gazouopen(b, w, h, false);

@@ -14,9 +14,7 @@ namespace gmemo.Tests
             using (Memo m = new Memo())
             {
                 m.C<CheckBox>("checkBoxjoutyuu").Checked = true;
-                m.Click(m.f2, "buttonsinki_Click");
-                m.Tick();
-                m.Tick();
+                m.Sinki();
                 m.C<TextBox>("textBox1").Text = "常駐前";
                 m.f2.Close();
                 m.Tick();

@@ -6,22 +6,17 @@ namespace gmemo.Tests
 {
     public class SearchTests
     {
-        static DateTime Ago(int days)
-        {
-            return DateTime.Today.AddDays(-days).AddHours(12);
-        }
-
         static MouseEventArgs Left = new MouseEventArgs(MouseButtons.Left, 1, 0, 0, 0);
 
         static Memo Dated()
         {
             return new Memo(x => x.Records(new[] {
                 Memo.Rec(1, "A", "赤 青", DateTime.Now, Memo.Never),
-                Memo.Rec(2, "B", "赤", Ago(2), Memo.Never),
-                Memo.Rec(3, "C", "青", Ago(5), Memo.Never),
-                Memo.Rec(4, "", "赤", Ago(20), Memo.Never),
-                Memo.Rec(5, "E", "青", Ago(40), Memo.Never),
-                Memo.Rec(6, "", "赤 青", Ago(40), DateTime.Now) }));
+                Memo.Rec(2, "B", "赤", Memo.Ago(2), Memo.Never),
+                Memo.Rec(3, "C", "青", Memo.Ago(5), Memo.Never),
+                Memo.Rec(4, "", "赤", Memo.Ago(20), Memo.Never),
+                Memo.Rec(5, "E", "青", Memo.Ago(40), Memo.Never),
+                Memo.Rec(6, "", "赤 青", Memo.Ago(40), DateTime.Now) }));
         }
 
         static int Search(Memo m, string handler)
