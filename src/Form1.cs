@@ -478,6 +478,7 @@ namespace gmemo
 
         private void timer1_Tick(object sender, EventArgs e)
         {
+            //----↓新しいメモは、パネルが一覧をやり直して閲覧専用にした後で編集可能に戻す
             if (sinkisw == true & kensakusw == false)
             {
                 kousinsw = true;
