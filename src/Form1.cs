@@ -291,11 +291,7 @@ namespace gmemo
                 return;
             }
             md.setdat(alldat[ri]);
-            FileStream fs = new FileStream(cdimg + Convert.ToString(id) + ".jpg", FileMode.Open, FileAccess.Read);
-            Image img = Image.FromStream(fs);
-            gazouset(new Bitmap(img));
-            img.Dispose();
-            fs.Close();
+            gazouset(gazouyomi(cdimg + Convert.ToString(id) + ".jpg"));
             rtbclear();
             foreach (string s in md.rtbdat.Split('$'))
             {
@@ -318,6 +314,22 @@ namespace gmemo
             undoclear();
             kakudai();
             modswall = false;
+        }
+
+        private Bitmap gazouyomi(string fname)
+        {
+            FileStream fs = new FileStream(fname, FileMode.Open, FileAccess.Read);
+            try
+            {
+                Image img = Image.FromStream(fs);
+                Bitmap b = new Bitmap(img);
+                img.Dispose();
+                return b;
+            }
+            finally
+            {
+                fs.Close();
+            }
         }
 
         private void gazouset(Bitmap b)
@@ -407,11 +419,7 @@ namespace gmemo
                 Bitmap b;
                 try
                 {
-                    FileStream fs = new FileStream(ddfname[i], FileMode.Open, FileAccess.Read);
-                    Image img = Image.FromStream(fs);
-                    b = new Bitmap(img);
-                    img.Dispose();
-                    fs.Close();
+                    b = gazouyomi(ddfname[i]);
                 }
                 catch
                 {
