@@ -995,6 +995,7 @@ namespace gmemo
 
         private void 終了ToolStripMenuItem_Click(object sender, EventArgs e)
         {
+            notifyIcon1.Visible = false;
             endsw = true;
             Application.Exit();
         }

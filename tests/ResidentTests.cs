@@ -32,6 +32,9 @@ namespace gmemo.Tests
                 Assert.True(m.f1.hidesw);
                 Assert.False(m.f1.Visible);
                 set = File.ReadAllText(m.f1.cd + "\\setdat.hgd");
+                m.Click(m.f1, "終了ToolStripMenuItem_Click");
+                Assert.True(m.f1.endsw);
+                Assert.False(((NotifyIcon)Memo.Get(m.f1, "notifyIcon1")).Visible);
             }
             using (Memo m = new Memo(x => File.WriteAllText(x.f1.cd + "\\setdat.hgd", set)))
             {
