@@ -33,6 +33,7 @@ namespace gmemo.Tests
                 Assert.False(m.f1.Visible);
                 set = File.ReadAllText(m.f1.cd + "\\setdat.hgd");
                 m.Click(m.f1, "終了ToolStripMenuItem_Click");
+                Application.DoEvents(); // takes in the quit message of Application.Exit: a later test's dialog would end on it
                 Assert.True(m.f1.endsw);
                 Assert.False(((NotifyIcon)Memo.Get(m.f1, "notifyIcon1")).Visible);
             }
