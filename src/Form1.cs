@@ -291,7 +291,19 @@ namespace gmemo
                 return;
             }
             md.setdat(alldat[ri]);
-            gazouset(gazouyomi(cdimg + Convert.ToString(id) + ".jpg"));
+            Bitmap b;
+            try
+            {
+                b = gazouyomi(cdimg + Convert.ToString(id) + ".jpg");
+            }
+            catch //読めない画像は白紙で開く
+            {
+                b = new Bitmap(md.gw, md.gh);
+                Graphics g = Graphics.FromImage(b);
+                g.Clear(Color.White);
+                g.Dispose();
+            }
+            gazouset(b);
             rtbclear();
             foreach (string s in md.rtbdat.Split('$'))
             {

@@ -253,10 +253,15 @@ namespace gmemo
             try
             {
 
-                FileStream fs = new FileStream(fname, FileMode.Open, FileAccess.Read);
-
-                b = (Bitmap)Image.FromStream(fs);
-                fs.Close();
+                using (FileStream fs = new FileStream(fname, FileMode.Open, FileAccess.Read))
+                {
+                    b = (Bitmap)Image.FromStream(fs);
+                    fs.Close();
+                }
+            }
+            catch when (File.Exists(fname)) //読めない画像は白で表示し、メモは消さない
+            {
+                b = new Bitmap(100, 100);
             }
             catch
             {
@@ -853,9 +858,18 @@ namespace gmemo
             {
                 s_filename = cameragazoulist[i];
                 Bitmap b;
-                FileStream fs = new FileStream(s_filename, FileMode.Open, FileAccess.Read);
-                b = (Bitmap)Image.FromStream(fs);
-                fs.Close();
+                try
+                {
+                    using (FileStream fs = new FileStream(s_filename, FileMode.Open, FileAccess.Read))
+                    {
+                        b = (Bitmap)Image.FromStream(fs);
+                        fs.Close();
+                    }
+                }
+                catch
+                {
+                    b = new Bitmap(100, 100);
+                }
                 cameraimglist.ImageSize = new Size(100, 100);
                 cameraimglist.Images.Add(graset(b, 100, 100));
                 listViewcamera.Items.Add("", cameraimglist.Images.Count - 1);
@@ -1487,6 +1501,8 @@ namespace gmemo
         {
             if (toriokiint.Count == 0)
             {
+                imglisttorioki.Images.Clear();
+                listViewtorioki.Items.Clear();
                 return;
             }
             List<int> ll = new List<int>();
@@ -1506,9 +1522,18 @@ namespace gmemo
                     {
                         ll.Add(tyu);
                         k = f1.cd + @"\img\" + Convert.ToString(tyu) + ".jpg";
-                        FileStream fs = new FileStream(k, FileMode.Open, FileAccess.Read);
-                        b = (Bitmap)Image.FromStream(fs);
-                        fs.Close();
+                        try
+                        {
+                            using (FileStream fs = new FileStream(k, FileMode.Open, FileAccess.Read))
+                            {
+                                b = (Bitmap)Image.FromStream(fs);
+                                fs.Close();
+                            }
+                        }
+                        catch
+                        {
+                            b = new Bitmap(100, 100);
+                        }
 
                         string s = "";
                         if (mdat.kousin == Convert.ToDateTime("1997/10/13 11:30:00"))

@@ -84,8 +84,8 @@ namespace gmemo
             string h2 = "";
             h2 = strkensakutxt.Replace(";", henkou);
             h2 = h2.Replace("]", henkou2);
-            strkensakutxt = h + " " + h2;
-            s = Convert.ToString(intidno) + ";" + h + ";" + strkensakutxt + ";" + strrtbdat + ";" + Convert.ToString(intnameint) + ";" + 
+            h2 = h + " " + h2;
+            s = Convert.ToString(intidno) + ";" + h + ";" + h2 + ";" + strrtbdat + ";" + Convert.ToString(intnameint) + ";" + 
                     gw + ";" + gh + ";" + Convert.ToString(dtsakusei) + ";" + Convert.ToString(dtkousin);
             return s;
         }

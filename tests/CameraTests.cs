@@ -31,6 +31,10 @@ namespace gmemo.Tests
                     Assert.Equal(new Size(32, 24), m.Picture().Size);
                     Assert.Single(m.f1.alldat);
                     Assert.Equal(keep, File.Exists(jpg));
+                    File.WriteAllText(m.dir + "/camera/2.jpg", "x");
+                    File.WriteAllText(m.dir + "/camera/3.jpg", "x");
+                    m.Tick();
+                    Assert.Equal(keep ? 3 : 2, c.Items.Count);
                 }
             }
         }

@@ -195,6 +195,13 @@ namespace gmemo.Tests
                 Assert.Equal("二", m.C<TextBox>("textBox1").Text);
                 m.Click(m.f2, "取り置きの解除ToolStripMenuItem_Click");
                 Assert.Single(t.Items);
+                t.Items[0].Selected = true;
+                m.Click(m.f2, "取り置きの解除ToolStripMenuItem_Click");
+                Assert.Empty(t.Items);
+                m.Click(m.f2, "取り置きメモへ追加ToolStripMenuItem_Click");
+                m.C<CheckBox>("checkBoxtorioki").Checked = false;
+                m.C<CheckBox>("checkBoxtorioki").Checked = true;
+                Assert.Single(t.Items);
                 m.Answer(DialogResult.Yes, () => m.Click(m.f2, "buttontoriokiclear_Click"));
                 Assert.Empty(t.Items);
                 Assert.Equal("", File.ReadAllText(m.f1.cd + "\\toriokidat.hgd"));
@@ -227,6 +234,8 @@ namespace gmemo.Tests
                 Assert.Single(m.f1.alldat);
                 m.Select(0);
                 Assert.Equal("a;b]c", m.C<TextBox>("textBox1").Text);
+                object md = Memo.Get(m.f1, "md");
+                Assert.Equal(Memo.Call(md, "getdat"), Memo.Call(md, "getdat"));
             }
         }
     }

@@ -1,4 +1,5 @@
 using System;
+using System.IO;
 using System.Windows.Forms;
 using Xunit;
 
@@ -88,15 +89,21 @@ namespace gmemo.Tests
         }
 
         [Fact]
-        public void RecordWithoutPictureIsDropped()
+        public void RecordWithoutPictureIsDroppedOneWithUnreadablePictureKept()
         {
-            using (Memo m = new Memo(x => x.Records(new[] { Memo.Rec(1, "有", "", DateTime.Now, Memo.Never), Memo.Rec(2, "無", "", DateTime.Now, Memo.Never) }, 2)))
+            using (Memo m = new Memo(x =>
+            {
+                x.Records(new[] { Memo.Rec(1, "有", "", DateTime.Now, Memo.Never), Memo.Rec(2, "無", "", DateTime.Now, Memo.Never), Memo.Rec(3, "壊", "", DateTime.Now, Memo.Never) }, 2);
+                File.WriteAllText(x.f1.cd + @"\img\3.jpg", "x");
+            }))
             {
                 m.Tick();
-                Assert.Single(m.f1.alldat);
+                Assert.Equal(2, m.f1.alldat.Count);
                 m.f1.datyomikomi();
-                Assert.Single(m.f1.alldat);
-                Assert.Single(m.List.Items);
+                Assert.Equal(2, m.f1.alldat.Count);
+                Assert.Equal(2, m.List.Items.Count);
+                m.Select(1);
+                Assert.Equal("壊", m.C<TextBox>("textBox1").Text);
             }
         }
     }
