@@ -322,7 +322,7 @@ namespace gmemo
         {
             Bitmap inputbmp = new Bitmap(w, h);
             Graphics g = Graphics.FromImage(inputbmp);
-            g.FillRectangle(new SolidBrush(Color.White), 0, 0, w, h);
+            g.FillRectangle(Brushes.White, 0, 0, w, h);
             float rw = (float)w / (float)image.Width;
             float rh = (float)h / (float)image.Height;
             float r = Math.Min(rw, rh);
@@ -1376,7 +1376,12 @@ namespace gmemo
             }
             //----↑文字画像挿入
             pictureBoxtate_gr.Dispose();
+            Image pictureBoxtate_old = pictureBoxtate.Image;
             pictureBoxtate.Image = (Image)pictureBoxtate_bm;
+            if (pictureBoxtate_old != null)
+            {
+                pictureBoxtate_old.Dispose();
+            }
         }
 
         private void buttonprintsettei_Click(object sender, EventArgs e)

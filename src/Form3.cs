@@ -61,6 +61,13 @@ namespace gmemo
             }
         }
 
+        protected override void OnFormClosed(FormClosedEventArgs e)
+        {
+            base.OnFormClosed(e);
+            BackgroundImage = null;
+            gamen.Dispose();
+        }
+
         private void Form3_Paint(object sender, PaintEventArgs e)
         {
             if (waku.Width > 0)
