@@ -601,7 +601,7 @@ namespace gmemo
                 {
                     labelvalue.Left = 300;
                 }
-                f1.bairitu = ((float)Convert.ToDouble(labelvalue.Left)) / 100;
+                f1.bairitu = labelvalue.Left / 100f;
                 f1.kakudai(); //ここから拡大表示
                 label2.Text = Convert.ToString(labelvalue.Left) + " %";
                 lvchk = true;
@@ -793,7 +793,7 @@ namespace gmemo
         private void button100_Click(object sender, EventArgs e)
         {
             labelvalue.Left = 100;
-            f1.bairitu = ((float)Convert.ToDouble(100)) / 100;
+            f1.bairitu = 1;
             f1.kakudai(); //ここから拡大表示
             f1.undoadd();
         }
@@ -1351,7 +1351,7 @@ namespace gmemo
             {
                 if (f1.txtrtsw)
                 {
-                    pprintx2 = ((float)f1.txtimgx - (float)f1.txtimgw) / 3.78f;
+                    pprintx2 = (f1.txtimgx - f1.txtimgw) / 3.78f;
                 }
                 else
                 {
@@ -1377,7 +1377,7 @@ namespace gmemo
             //----↑文字画像挿入
             pictureBoxtate_gr.Dispose();
             Image pictureBoxtate_old = pictureBoxtate.Image;
-            pictureBoxtate.Image = (Image)pictureBoxtate_bm;
+            pictureBoxtate.Image = pictureBoxtate_bm;
             if (pictureBoxtate_old != null)
             {
                 pictureBoxtate_old.Dispose();
