@@ -785,9 +785,9 @@ namespace gmemo
             f1.undoadd();
         }
 
-        public void gazoutensou(Bitmap bf, int width, int heigth)
+        public void gazoutensou(Bitmap bf, int width, int height)
         {
-            f1.gazouopen(bf, width, heigth, false);
+            f1.gazouopen(bf, width, height, false);
         }
 
         private void button100_Click(object sender, EventArgs e)
@@ -884,19 +884,19 @@ namespace gmemo
             {
                 return;
             }
-            int listview1_number = listViewcamera.SelectedItems[0].Index;
+            int listviewcamera_number = listViewcamera.SelectedItems[0].Index;
             f1.ddfname = new string[1];
-            f1.ddfname[0] = cameragazoulist[listview1_number];
+            f1.ddfname[0] = cameragazoulist[listviewcamera_number];
             f1.listtouroku();
             f1.listyomikomi();
             if (f1.cameradelsw == false)
             {
                 string s1 = "";
-                s1 = cameragazoulist[listview1_number];
+                s1 = cameragazoulist[listviewcamera_number];
                 File.Delete(s1);
-                cameragazoulist.RemoveAt(listview1_number);
-                listViewcamera.Items.RemoveAt(listview1_number);
-                cameraimglist.Images.RemoveAt(listview1_number);
+                cameragazoulist.RemoveAt(listviewcamera_number);
+                listViewcamera.Items.RemoveAt(listviewcamera_number);
+                cameraimglist.Images.RemoveAt(listviewcamera_number);
             }
             if (maisuu() > 0)
             {
@@ -1654,9 +1654,9 @@ namespace gmemo
                 f1.kousin(textBox1.Text);
             }
             f1.sinki(false);
-            int listview1_number = listViewtorioki.SelectedItems[0].Index;
-            f1.hyouji(toriokiint[listview1_number]);
-            f1.yomikomiid = toriokiint[listview1_number];
+            int listviewtorioki_number = listViewtorioki.SelectedItems[0].Index;
+            f1.hyouji(toriokiint[listviewtorioki_number]);
+            f1.yomikomiid = toriokiint[listviewtorioki_number];
             textBox1.Text = f1.midasitxt;
             f1.modswall = false;
         }
